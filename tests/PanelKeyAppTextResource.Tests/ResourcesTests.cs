@@ -14,5 +14,13 @@ namespace PanelKeyAppTextResource.Tests {
                 }
             }
         }
+
+        [Fact]
+        public void CultureSwitchesToKoreanAndFallsBackToDefault() {
+            Resources.Culture = new CultureInfo("ko-KR");
+            Assert.Equal("TV 컨트롤러 안내", Resources.TV_SID_TV_CONTROLLER_GUIDE);
+            Resources.Culture = new CultureInfo("fr");
+            Assert.Equal("TV Controller Guide", Resources.TV_SID_TV_CONTROLLER_GUIDE);
+        }
     }
 }
